@@ -1,0 +1,80 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity.Spatial;
+
+namespace Database.Entities
+{
+    /// <summary>
+    /// Unlike most station tables, this one is keyed on the inner serial, with the outer serial as
+    /// plain data. Lookups by outer serial therefore are not key lookups here.
+    /// </summary>
+    public class ACT_AS_IB_ORINPUT
+    {
+        [Key]
+        [StringLength(10)]
+        public string IB_SERIAL_NO { get; set; }
+
+        [StringLength(10)]
+        public string OB_SERIAL_NO { get; set; }
+
+        [StringLength(22)]
+        public string PART_NUMBER { get; set; }
+
+        public short? LINE_NO { get; set; }
+
+        public short? EQUIP_CODE { get; set; }
+
+        [StringLength(16)]
+        public string USER_ID { get; set; }
+
+        public DateTime? START_DT { get; set; }
+
+        public DateTime? END_DT { get; set; }
+
+        public short? HOLD_SIGNAL { get; set; }
+
+        public short? PROC_STATUS { get; set; }
+
+        public short? REPAIR_NUM { get; set; }
+
+        /// <summary>
+        /// NCH_013 allows 20 characters, while the matching slot in other tables allows 22. Values
+        /// copied across may need checking against the shorter limit.
+        /// </summary>
+        [StringLength(20)]
+        public string NCH_013 { get; set; }
+
+        [StringLength(22)]
+        public string NCH_014 { get; set; }
+
+        [StringLength(16)]
+        public string NCH_015 { get; set; }
+
+        public DateTime? DTM_016 { get; set; }
+
+        [StringLength(22)]
+        public string NCH_017 { get; set; }
+
+        [StringLength(10)]
+        public string NCH_018 { get; set; }
+
+        [StringLength(16)]
+        public string NCH_019 { get; set; }
+
+        public DateTime? DTM_020 { get; set; }
+
+        [StringLength(22)]
+        public string NCH_021 { get; set; }
+
+        public DateTime? DTM_022 { get; set; }
+
+        public DateTime? DTM_023 { get; set; }
+
+        public int? INT_024 { get; set; }
+
+        public int? INT_025 { get; set; }
+
+        public int? INT_026 { get; set; }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Database.Entities
+{
+    /// <summary>
+    /// Keyed by IB_SERIAL_NO, one row per inner serial.
+    /// </summary>
+    public class ACT_IB_INPHASE
+    {
+        [Key]
+        [StringLength(10)]
+        public string IB_SERIAL_NO { get; set; }
+        [StringLength(22)]
+        public string PART_NUMBER { get; set; }
+        public short? LINE_NO { get; set; }
+        /// <summary>
+        /// StringLength(1) limits L_R to a single character; any longer value fails validation.
+        /// </summary>
+        [StringLength(1)]
+        public string L_R { get; set; }
+        public short? EQUIP_CODE { get; set; }
+        [StringLength(16)]
+        public string USER_ID { get; set; }
+        public DateTime? START_DT { get; set; }
+        public DateTime? END_DT { get; set; }
+        public short? HOLD_SIGNAL { get; set; }
+        public short? PROC_STATUS { get; set; }
+        public short? REPAIR_NUM { get; set; }
+        /// <summary>
+        /// Both values are nullable ints.
+        /// </summary>
+        public int? INT_011 { get; set; }
+        public int? INT_012 { get; set; }
+    }
+}

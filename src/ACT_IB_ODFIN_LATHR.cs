@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Database.Entities
+{
+    /// <summary>
+    /// Keyed by IB_SERIAL_NO, one row per inner serial.
+    /// </summary>
+    public class ACT_IB_ODFIN_LATHR
+    {
+        [Key]
+        [StringLength(10)]
+        public string IB_SERIAL_NO { get; set; }
+        [StringLength(22)]
+        public string PART_NUMBER { get; set; }
+        public short? LINE_NO { get; set; }
+        /// <summary>
+        /// L_R holds at most one character.
+        /// </summary>
+        [StringLength(1)]
+        public string L_R { get; set; }
+        public short? EQUIP_CODE { get; set; }
+        [StringLength(16)]
+        public string USER_ID { get; set; }
+        public DateTime? START_DT { get; set; }
+        public DateTime? END_DT { get; set; }
+        public short? HOLD_SIGNAL { get; set; }
+        public short? PROC_STATUS { get; set; }
+        /// <summary>
+        /// No station-specific values follow the shared columns.
+        /// </summary>
+        public short? REPAIR_NUM { get; set; }
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Database.Entities
+{
+    /// <summary>
+    /// Keyed by OB_SERIAL_NO; same layout as the inner laser stamp table, without its last two
+    /// fields.
+    /// </summary>
+    public class ACT_OB_LASERSTAMP
+    {
+        [Key]
+        [StringLength(10)]
+        public string OB_SERIAL_NO { get; set; }
+        [StringLength(22)]
+        public string PART_NUMBER { get; set; }
+        public short? LINE_NO { get; set; }
+        public short? EQUIP_CODE { get; set; }
+        [StringLength(16)]
+        public string USER_ID { get; set; }
+        public DateTime? START_DT { get; set; }
+        public DateTime? END_DT { get; set; }
+        public short? HOLD_SIGNAL { get; set; }
+        public short? PROC_STATUS { get; set; }
+        public short? REPAIR_NUM { get; set; }
+        /// <summary>
+        /// NCH_011 holds 16 characters, NCH_012 holds 10.
+        /// </summary>
+        [StringLength(16)]
+        public string NCH_011 { get; set; }
+        [StringLength(10)]
+        public string NCH_012 { get; set; }
+        public DateTime? DTM_013 { get; set; }
+        /// <summary>
+        /// Each six-character field fails validation when longer.
+        /// </summary>
+        [StringLength(6)]
+        public string NCH_014 { get; set; }
+        [StringLength(6)]
+        public string NCH_015 { get; set; }
+        [StringLength(6)]
+        public string NCH_016 { get; set; }
+        [StringLength(6)]
+        public string NCH_017 { get; set; }
+        [StringLength(6)]
+        public string NCH_018 { get; set; }
+        /// <summary>
+        /// Nullable shorts, range -32768 to 32767.
+        /// </summary>
+        public short? SIT_019 { get; set; }
+        public short? SIT_020 { get; set; }
+    }
+}

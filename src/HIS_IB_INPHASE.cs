@@ -1,0 +1,61 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Database.Entities
+{
+    /// <summary>
+    /// One row per IB_SERIAL_NO and REPAIR_NUM for this step.
+    /// </summary>
+    public class HIS_IB_INPHASE
+    {
+        [Key]
+        [Column(Order = 0)]
+        [StringLength(10)]
+        public string IB_SERIAL_NO { get; set; }
+
+        [StringLength(22)]
+        public string PART_NUMBER { get; set; }
+
+        public short? LINE_NO { get; set; }
+
+        /// <summary>
+        /// Holds at most one character. Validation on save rejects longer values.
+        /// </summary>
+        [StringLength(1)]
+        public string L_R { get; set; }
+
+        public short? EQUIP_CODE { get; set; }
+
+        [StringLength(16)]
+        public string USER_ID { get; set; }
+
+        public DateTime? START_DT { get; set; }
+
+        public DateTime? END_DT { get; set; }
+
+        public short? HOLD_SIGNAL { get; set; }
+
+        public short? PROC_STATUS { get; set; }
+
+        /// <summary>
+        /// Set explicitly, because the database does not generate it. An unset value saves as 0.
+        /// </summary>
+        [Key]
+        [Column(Order = 1)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public short REPAIR_NUM { get; set; }
+
+        public int? INT_011 { get; set; }
+
+        public int? INT_012 { get; set; }
+
+        [StringLength(16)]
+        public string UPDATER_ID { get; set; }
+
+        public DateTime? UPDATE_DT { get; set; }
+
+        [StringLength(50)]
+        public string REPAIR_RESON { get; set; }
+    }
+}

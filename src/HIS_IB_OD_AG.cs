@@ -1,0 +1,72 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Database.Entities
+{
+    /// <summary>
+    /// Keyed by IB_SERIAL_NO and REPAIR_NUM. The seven INT columns are nullable, so an unrecorded
+    /// value stays NULL.
+    /// </summary>
+    public class HIS_IB_OD_AG
+    {
+        /// <summary>
+        /// First key part, at most 10 characters, enforced by validation on save.
+        /// </summary>
+        [Key]
+        [Column(Order = 0)]
+        [StringLength(10)]
+        public string IB_SERIAL_NO { get; set; }
+
+        [StringLength(22)]
+        public string PART_NUMBER { get; set; }
+
+        public short? LINE_NO { get; set; }
+
+        [StringLength(1)]
+        public string L_R { get; set; }
+
+        public short? EQUIP_CODE { get; set; }
+
+        [StringLength(16)]
+        public string USER_ID { get; set; }
+
+        public DateTime? START_DT { get; set; }
+
+        public DateTime? END_DT { get; set; }
+
+        public short? HOLD_SIGNAL { get; set; }
+
+        public short? PROC_STATUS { get; set; }
+
+        /// <summary>
+        /// Assigned by the caller, never by the database. The short type limits it to 32767.
+        /// </summary>
+        [Key]
+        [Column(Order = 1)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public short REPAIR_NUM { get; set; }
+
+        public int? INT_011 { get; set; }
+
+        public int? INT_012 { get; set; }
+
+        public int? INT_013 { get; set; }
+
+        public int? INT_014 { get; set; }
+
+        public int? INT_015 { get; set; }
+
+        public int? INT_016 { get; set; }
+
+        public int? INT_017 { get; set; }
+
+        [StringLength(16)]
+        public string UPDATER_ID { get; set; }
+
+        public DateTime? UPDATE_DT { get; set; }
+
+        [StringLength(50)]
+        public string REPAIR_RESON { get; set; }
+    }
+}
