@@ -1,0 +1,14 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Database.Entities
+{
+    /// <summary>
+    /// One row per roller lot. Only the key is mapped.
+    /// </summary>
+    public class ACT_ROLLER
+    {
+        [Key]
+        [StringLength(16)]
+        public string LOT_NO { get; set; }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Database.Entities
+{
+    /// <summary>
+    /// History of ACT_AS_IB_ORINSERT, with its columns. The key (OB_SERIAL_NO, REPAIR_NUM)
+    /// allows one row per attempt for each serial.
+    /// </summary>
+    public class HIS_AS_IB_ORINSERT
+    {
+        [Key]
+        [Column(Order = 0)]
+        [StringLength(10)]
+        public string OB_SERIAL_NO { get; set; }
+
+        [StringLength(10)]
+        public string IB_SERIAL_NO { get; set; }
+
+        [StringLength(22)]
+        public string PART_NUMBER { get; set; }
+
+        public short? LINE_NO { get; set; }
+
+        public short? EQUIP_CODE { get; set; }
+
+        [StringLength(16)]
+        public string USER_ID { get; set; }
+
+        public DateTime? START_DT { get; set; }
+
+        public DateTime? END_DT { get; set; }
+
+        public short? HOLD_SIGNAL { get; set; }
+
+        public short? PROC_STATUS { get; set; }
+
+        [Key]
+        [Column(Order = 1)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public short REPAIR_NUM { get; set; }
+
+        [StringLength(22)]
+        public string NCH_013 { get; set; }
+
+        [StringLength(10)]
+        public string NCH_014 { get; set; }
+
+        [StringLength(16)]
+        public string NCH_015 { get; set; }
+
+        [StringLength(6)]
+        public string NCH_016 { get; set; }
+
+        public DateTime? DTM_017 { get; set; }
+
+        [StringLength(22)]
+        public string NCH_018 { get; set; }
+
+        [StringLength(10)]
+        public string NCH_019 { get; set; }
+
+        [StringLength(16)]
+        public string NCH_020 { get; set; }
+
+        [StringLength(6)]
+        public string NCH_021 { get; set; }
+
+        public DateTime? DTM_022 { get; set; }
+
+        [StringLength(22)]
+        public string NCH_023 { get; set; }
+
+        [StringLength(10)]
+        public string NCH_024 { get; set; }
+
+        [StringLength(16)]
+        public string NCH_025 { get; set; }
+
+        public DateTime? DTM_026 { get; set; }
+
+        [StringLength(16)]
+        public string UPDATER_ID { get; set; }
+
+        public DateTime? UPDATE_DT { get; set; }
+
+        [StringLength(50)]
+        public string REPAIR_RESON { get; set; }
+    }
+}
