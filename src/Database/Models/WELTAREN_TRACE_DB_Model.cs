@@ -3,6 +3,7 @@ namespace Database.Models
     using Database.Entities;
     using Database.Models.Configurations;
     using System.Data.Entity;
+    using System.Data.Entity.ModelConfiguration.Conventions;
 
     [DbConfigurationType(typeof(WeltarenTraceDbConfiguration))]
     public partial class WELTAREN_TRACE_DB_Model : DbContext
@@ -40,6 +41,12 @@ namespace Database.Models
             // This has the same effect as the parameterless constructor, so both entry points run
             // with the same configuration.
             DbConfiguration.SetConfiguration(new WeltarenTraceDbConfiguration());
+        }
+
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            // Each table has the name of its entity type, as TruncateTable expects.
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
         }
         /// <summary>
         /// Property names are what code uses to query these tables. Entity type names, not property
