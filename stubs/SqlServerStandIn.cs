@@ -20,6 +20,7 @@ namespace SqlServerStandIn
     public sealed class StandInProviderServices : DbProviderServices, IProviderInvariantName
     {
         public const string InvariantName = "SqlServerStandIn";
+        private const string ManifestToken = "2008";
         public static readonly StandInProviderServices Instance = new StandInProviderServices();
         private static readonly DbProviderServices SqlServer = SqlProviderServices.Instance;
 
@@ -32,7 +33,7 @@ namespace SqlServerStandIn
 
         public string Name => InvariantName;
 
-        protected override string GetDbProviderManifestToken(DbConnection connection) => "2008";
+        protected override string GetDbProviderManifestToken(DbConnection connection) => ManifestToken;
 
         protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
             => SqlServer.GetProviderManifest(manifestToken);
@@ -44,7 +45,7 @@ namespace SqlServerStandIn
             => TSqlRewriter.Rewrite(SqlServer.CreateDatabaseScript(providerManifestToken, storeItemCollection));
 
         protected override void DbCreateDatabase(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
-            => Run(connection, DbCreateDatabaseScript("2008", storeItemCollection), c => c.ExecuteNonQuery());
+            => Run(connection, DbCreateDatabaseScript(ManifestToken, storeItemCollection), c => c.ExecuteNonQuery());
 
         /// <summary>A SQLite file exists as a database once it holds tables.</summary>
         protected override bool DbDatabaseExists(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
