@@ -44,8 +44,9 @@ namespace SqlServerStandIn
         protected override string DbCreateDatabaseScript(string providerManifestToken, StoreItemCollection storeItemCollection)
             => TSqlRewriter.Rewrite(SqlServer.CreateDatabaseScript(providerManifestToken, storeItemCollection));
 
+        /// <summary>Creates the tables in a file put in WAL mode, which the file keeps.</summary>
         protected override void DbCreateDatabase(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
-            => Run(connection, DbCreateDatabaseScript(ManifestToken, storeItemCollection), c => c.ExecuteNonQuery());
+            => Run(connection, "PRAGMA journal_mode=WAL;\n" + DbCreateDatabaseScript(ManifestToken, storeItemCollection), c => c.ExecuteNonQuery());
 
         /// <summary>A SQLite file exists as a database once it holds tables.</summary>
         protected override bool DbDatabaseExists(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
@@ -80,23 +81,13 @@ namespace SqlServerStandIn
     }
 
     /// <summary>
-    /// A SQLite connection that names the stand-in's factory, keeps its file in WAL mode and begins
-    /// transactions deferred, so a second context can begin and read while another holds
+    /// A SQLite connection that names the stand-in's factory and begins transactions deferred, so
+    /// that, on a file in WAL mode, a second context can begin and read while another holds
     /// uncommitted writes.
     /// </summary>
     public sealed class StandInConnection : SqliteConnection
     {
         protected override DbProviderFactory DbProviderFactory => StandInFactory.Instance;
-
-        public override void Open()
-        {
-            base.Open();
-            using (SqliteCommand command = CreateCommand())
-            {
-                command.CommandText = "PRAGMA journal_mode=WAL";
-                command.ExecuteNonQuery();
-            }
-        }
 
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
             => BeginTransaction(isolationLevel, deferred: true);
