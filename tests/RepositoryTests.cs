@@ -180,6 +180,13 @@ namespace Database.Tests
                 Assert.True(Parts.Save());
                 Parts.RollbackTransaction();
                 Assert.Equal(new[] { "1", "3" }, Parts.FindAll().Select(P => P.SHORT_PART_NUMBER).OrderBy(K => K));
+                Assert.Null(Parts.Find("4"));
+
+                Parts.BeginTransaction();
+                Parts.AddEntry(new MST_JDE_PART { SHORT_PART_NUMBER = "4" });
+                Assert.True(Parts.Save());
+                Parts.DisposeTransaction();
+                Assert.Null(Parts.Find("4"));
 
                 // Outside a transaction the entry is dropped and nothing is written.
                 Parts.AddEntry(new MST_JDE_PART { SHORT_PART_NUMBER = "5" });
@@ -202,6 +209,7 @@ namespace Database.Tests
                 Printers.BeginTransaction();
                 Printers.TruncateTable();
                 Printers.CommitTransaction();
+                Assert.Null(Printers.Find("P1"));
             }
             using (var Printers = new PrinterNamesRepository())
                 Assert.Empty(Printers.FindAll());

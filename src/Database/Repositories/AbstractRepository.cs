@@ -126,7 +126,12 @@ namespace Database.Repositories
         public void RollbackTransaction()
         {
             if (this._Context.Database.CurrentTransaction != null)
+            {
                 this._Context.Database.CurrentTransaction.Rollback();
+                // The context forgets the rolled back work, so that it is neither read nor saved later.
+                foreach (var Entry in this._Context.ChangeTracker.Entries().ToList())
+                    Entry.State = EntityState.Detached;
+            }
         }
         /// <summary>
         /// Disposes all the resources used by the transaction
@@ -134,7 +139,13 @@ namespace Database.Repositories
         public void DisposeTransaction()
         {
             if (this._Context.Database.CurrentTransaction != null)
+            {
+                // Disposing a transaction that is not committed rolls it back, so the context
+                // forgets its work as in RollbackTransaction.
                 this._Context.Database.CurrentTransaction.Dispose();
+                foreach (var Entry in this._Context.ChangeTracker.Entries().ToList())
+                    Entry.State = EntityState.Detached;
+            }
         }
         /// <summary>
         /// Adds an entry to the database
@@ -183,6 +194,10 @@ namespace Database.Repositories
                 // This runs at once inside the open transaction. It does not wait for Save, and it
                 // is undone only by a rollback.
                 this._Context.Database.ExecuteSqlCommand(Command);
+                // The context forgets the rows it read from the table; entries added and not yet
+                // saved stay, and Save writes them after the truncate.
+                foreach (var Entry in this._Context.ChangeTracker.Entries<TEntity>().Where(E => E.State != EntityState.Added).ToList())
+                    Entry.State = EntityState.Detached;
             }
         }
         /// <summary>
