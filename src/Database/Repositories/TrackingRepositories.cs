@@ -48,8 +48,8 @@ namespace Database.Repositories
         /// </summary>
         public bool LotNumberExists(string LotNumber)
         {
-            string NumTMinus = "1T" + LotNumber;
-            string NumTPlus = "1t" + LotNumber;
+            string UpperTLotNumber = "1T" + LotNumber;
+            string LowerTLotNumber = "1t" + LotNumber;
             // The values are passed as parameters @p0 to @p2 rather than joined into the SQL text,
             // so the lot number is never parsed as SQL.
             string Query = @"SELECT CONTAINER_NO
@@ -58,7 +58,7 @@ namespace Database.Repositories
                                    OR CONTAINER_NO = @p1
                                    OR CONTAINER_NO = @p2";
 
-            var Res = _Context.Database.SqlQuery<string>(Query, LotNumber, NumTMinus, NumTPlus).AsQueryable();
+            var Res = _Context.Database.SqlQuery<string>(Query, LotNumber, UpperTLotNumber, LowerTLotNumber).AsQueryable();
             // Count() runs the query on the server. An empty result gives false.
             return Res != null && Res.Count() > 0;
         }

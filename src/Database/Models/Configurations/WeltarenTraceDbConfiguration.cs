@@ -10,8 +10,8 @@ namespace Database.Models.Configurations
         {
             // The compiled model is cached by DefaultDbModelStore in the folder that holds this
             // assembly, so that folder must be writable at run time.
-            string EdmxFilePath = Path.GetDirectoryName(this.GetType().Assembly.Location);
-            SetModelStore(new DefaultDbModelStore(EdmxFilePath));
+            string EdmxFolderPath = Path.GetDirectoryName(this.GetType().Assembly.Location);
+            SetModelStore(new DefaultDbModelStore(EdmxFolderPath));
         }
     }
 }
