@@ -59,7 +59,7 @@ namespace Database.Repositories
                                    OR CONTAINER_NO = @p2";
 
             var Res = _Context.Database.SqlQuery<string>(Query, LotNumber, UpperTLotNumber, LowerTLotNumber).AsQueryable();
-            // Count() runs the query on the server. An empty result gives false.
+            // Count() runs the query and counts the rows it returns. An empty result gives false.
             return Res != null && Res.Count() > 0;
         }
     }
