@@ -128,9 +128,7 @@ namespace Database.Repositories
             if (this._Context.Database.CurrentTransaction != null)
             {
                 this._Context.Database.CurrentTransaction.Rollback();
-                // The context forgets the rolled back work, so that it is neither read nor saved later.
-                foreach (var Entry in this._Context.ChangeTracker.Entries().ToList())
-                    Entry.State = EntityState.Detached;
+                this.DetachAllEntries();
             }
         }
         /// <summary>
@@ -143,8 +141,7 @@ namespace Database.Repositories
                 // Disposing a transaction that is not committed rolls it back, so the context
                 // forgets its work as in RollbackTransaction.
                 this._Context.Database.CurrentTransaction.Dispose();
-                foreach (var Entry in this._Context.ChangeTracker.Entries().ToList())
-                    Entry.State = EntityState.Detached;
+                this.DetachAllEntries();
             }
         }
         /// <summary>
@@ -222,6 +219,17 @@ namespace Database.Repositories
             }
             // False means no transaction was open and nothing was written.
             return false;
+        }
+        #endregion
+
+        #region Private Methods
+        /// <summary>
+        /// Makes the context forget the rolled back work, so that it is neither read nor saved later
+        /// </summary>
+        private void DetachAllEntries()
+        {
+            foreach (var Entry in this._Context.ChangeTracker.Entries().ToList())
+                Entry.State = EntityState.Detached;
         }
         #endregion
 
